@@ -93,7 +93,13 @@ namespace SyleVio
                 string userPath = Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\MelraRen DXVK Manager";
                 string XMLpath = userPath + "\\games.xml";
 
-                if (File.Exists(XMLpath) == false) return;
+                if (File.Exists(XMLpath) == false)
+                {
+                    // No list saved yet: the same small window as an empty list.
+                    this.Height = 310;
+                    games_checkedListBox.Enabled = false;
+                    return;
+                }
 
                 string xmlContent = "";
 

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Windows.Forms;
-using MelrarenHelper;
 
 namespace SyleVio
 {
