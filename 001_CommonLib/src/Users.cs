@@ -27,11 +27,10 @@ namespace CommonLib
         }
         /// <summary>
         /// A field initializer runs before the constructor body even though it appears after
-        /// IsDonator here, so the dictionary exists before the first Add. The default string
-        /// comparer is ordinal and case-sensitive. Keys that differ only in case are separate
-        /// entries, and a lookup must match the stored case exactly.
+        /// IsDonator here, so the dictionary exists before the first Add. E-mail addresses are
+        /// matched without regard to letter case, as names are.
         /// </summary>
-        readonly Dictionary<string, string> usersDict = new Dictionary<string, string>();
+        readonly Dictionary<string, string> usersDict = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
         /// <summary>
         /// Dictionary.Add throws ArgumentException when the key is already present. Repeating an
         /// e-mail anywhere in this list makes construction fail, and no instance is created.

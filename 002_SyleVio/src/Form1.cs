@@ -9,9 +9,9 @@ namespace SyleVio
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Starts as true, so any check on this flag passes unless something clears it.
+        /// Starts as false; Form1_Load sets it only for a donor.
         /// </summary>
-        private bool IsRegistered = true;
+        private bool IsRegistered = false;
 
         private IContainer components;
         private CheckedListBox games_checkedListBox;

@@ -106,12 +106,11 @@ namespace SyleVio.Tests
             string text = null;
             bool answered = false;
             int ticks = 0;
-            var known = Application.OpenForms.Cast<Form>().ToList();
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !known.Contains(f) && f.Visible);
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
                     // A file dialog fills its view on a worker thread: it is answered once that is done.
                     if (dialog == null || (fileName != null && ++ticks < 10)) return;
                     timer.Stop();
