@@ -13,6 +13,12 @@ public static class Updates
     /// </summary>
     private const int RunningVersion = 1400;
 
+    /// <summary>
+    /// Root of the update site, from the environment variable SYLEVIO_UPDATE_SITE when it is set.
+    /// </summary>
+    private static String UpdateSite =>
+        Environment.GetEnvironmentVariable("SYLEVIO_UPDATE_SITE") ?? "https://updates.example/";
+
     public static Boolean GetCurrentAppVersion(ref String newVersionPath)
     {
         try
@@ -21,7 +27,7 @@ public static class Updates
             {
                 // Downloads the versions list; any network or parse error ends in the catch below
                 // and reports no update.
-                String fileWithVersions = wc.DownloadString("https://updates.example/versions.txt");
+                String fileWithVersions = wc.DownloadString(UpdateSite + "versions.txt");
                 if (fileWithVersions.Length == 0) {
                     return false;
                 }
@@ -43,7 +49,7 @@ public static class Updates
                         if (Convert.ToInt32(line[1]) > RunningVersion)
                         {
                             // The download path is the third field added to the update site root.
-                            newVersionPath = "https://updates.example/" + line[2];
+                            newVersionPath = UpdateSite + line[2];
                             return true;
                         }
                         else
