@@ -489,7 +489,9 @@ namespace SyleVio
                 {
                     if (MessageBox.Show(this.Parent, "Game is not found, delete this link?", "MelraRen DXVK Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        removeGameLink();
+                        // Mono's CheckedListBox reads the item again after ItemCheck returns, so
+                        // the link is removed once the event has finished.
+                        BeginInvoke((Action)removeGameLink);
                     }
 
                     // Keeps the box in its old state whether or not the link was removed, so a

@@ -108,6 +108,26 @@ namespace SyleVio.Tests
         }
 
         [Fact]
+        public void AGameWhoseFolderIsGoneLeavesTheListWhenTheUserDropsIt()
+        {
+            Harness.CleanStart();
+            string kept = Harness.MakeGame("kept");
+            string exe = Harness.MakeGame("gone");
+            Form1 form = Harness.OpenWith(kept, exe);
+            Directory.Delete(Path.GetDirectoryName(exe), true);
+            CheckedListBox list = Harness.Control<CheckedListBox>(form, "games_checkedListBox");
+            list.SelectedIndex = 1;
+
+            Harness.AnswerDialog(() => list.SetItemChecked(1, true), DialogResult.Yes);
+            Application.DoEvents();
+
+            Assert.Equal(new object[] { kept }, list.Items.Cast<object>().ToArray());
+            Assert.Single(Harness.Field<System.Collections.Generic.List<Form1.GamePreferences>>(form, "prefs"));
+            Assert.Equal(0, list.SelectedIndex);
+            Harness.Close(form);
+        }
+
+        [Fact]
         public void RemovingAGameDeletesItsDllsAndSelectsThePreviousOne()
         {
             Harness.CleanStart();
