@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -268,10 +269,10 @@ namespace SyleVio
                 return "";
 
             if (game.scale != default_scale)
-                items += ",scale=" + game.scale.ToString();
+                items += ",scale=" + game.scale.ToString(CultureInfo.InvariantCulture);
             // DXVK v1.10.3 has no HUD opacity, as the opacity tooltip says.
             if (game.opacity != default_opacity && game.selectedDxvkVersion != "v1.10.3")
-                items += ",opacity=" + game.opacity.ToString();
+                items += ",opacity=" + game.opacity.ToString(CultureInfo.InvariantCulture);
 
             return "\ndxvk.hud = " + items.Substring(1);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 using CommonLib;
@@ -345,12 +346,11 @@ namespace SyleVio
             }
 
             // The cast makes this a decimal comparison, so any value other than exactly zero is
-            // written, including -0.0001. ToString keeps the decimal's stored scale and the
-            // current culture's separator. For example, -0.50 may come out as "-0.50" or as
-            // "-0,50".
+            // written, including -0.0001. ToString keeps the decimal's stored scale and always
+            // uses a point, whatever the regional settings. For example, -0.50 comes out as "-0.50".
             if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias != (decimal)0.0)
             {
-                d3d9_string += "\nd3d9.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias.ToString();
+                d3d9_string += "\nd3d9.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias.ToString(CultureInfo.InvariantCulture);
             }
 
             if (prefs[games_checkedListBox.SelectedIndex].d3d9.clampNegativeLodBias == true)

@@ -199,11 +199,12 @@ namespace SyleVio
                 string strselectedGame = XMLmanager.GetElementByName(xmlContent, "selected_game");
 
                 // selected_game may be -1, as written by SaveGames when nothing is selected.
-                // Negative values are skipped, so the earlier default of index 0 stays.
+                // Negative values and values past the end of the list are skipped, so the earlier
+                // default of index 0 stays.
                 if (strselectedGame.Length > 0)
                 {
                     int intSelectedGame = Convert.ToInt32(strselectedGame);
-                    if (games_checkedListBox.Items.Count >= 0 && intSelectedGame >= 0)
+                    if (games_checkedListBox.Items.Count > intSelectedGame && intSelectedGame >= 0)
                     {
                         if (games_checkedListBox.SelectedIndex != intSelectedGame)
                         {
@@ -528,7 +529,13 @@ namespace SyleVio
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The box keeps its old state, as the enabled flag does, when the DLLs could not
+                // be deleted or copied.
+                e.NewValue = e.CurrentValue;
+                MessageBox.Show(this.Parent, ex.Message, "MelraRen DXVK Manager", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// Removes every DLL name that CopyDLLs can place, so disabling or removing a game leaves

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Policy;
@@ -375,11 +376,12 @@ namespace SyleVio
             {
                 text = text + "\nd3d11.exposeDriverCommandLists = " + prefs[games_checkedListBox.SelectedIndex].d3d11.exposeDriverCommandLists.ToString();
             }
-            // The value written here is the combo box index. For example, the default index 8 is
-            // skipped, and index 5 is written as "d3d11.maxFeatureLevel = 5".
+            // The stored value is the combo box index and the feature level written is that item's
+            // text. For example, the default index 8 is skipped, and index 5 is written as
+            // "d3d11.maxFeatureLevel = 11_0".
             if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel != 8)
             {
-                text = text + "\nd3d11.maxFeatureLevel = " + prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel.ToString();
+                text = text + "\nd3d11.maxFeatureLevel = " + d3d11_maxFeatureLevel_comboBox.Items[prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel].ToString();
             }
             // 0 is treated as the unset value, so a tessellation factor of 0 can never be written
             // out.
@@ -402,10 +404,11 @@ namespace SyleVio
                 text = text + "\nd3d11.samplerAnisotropy = " + prefs[games_checkedListBox.SelectedIndex].d3d11.samplerAnisotropy.ToString();
             }
             // This is a decimal comparison, so 0.0 and 0 are equal, and any other bias such as
-            // -0.5 is written in decimal's own text form.
+            // -0.5 is written in decimal's own text form, with a point whatever the regional
+            // settings.
             if (prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias != 0.0M)
             {
-                text = text + "\nd3d11.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias.ToString();
+                text = text + "\nd3d11.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias.ToString(CultureInfo.InvariantCulture);
             }
             if (prefs[games_checkedListBox.SelectedIndex].d3d11.clampNegativeLodBias != false)
             {

@@ -76,9 +76,8 @@ public static class MelraRenLink
         if (dataReceived.Length > 0) {
             String[] array = dataReceived.Split(';');
             // Update values in MelraRen Joy Link only if state of the window is not changed.
-            if (array.Length == 16) {
-                // Sent even if no UpdateDxvkOverlay call has been made yet; dataStr is then empty
-                // and only the two leading fields go out.
+            // Nothing is sent before the first UpdateDxvkOverlay call, while dataStr is empty.
+            if (array.Length == 16 && dataStr.Length > 0) {
                 SendMessage(hwnd, WM_SETTEXT, IntPtr.Zero, 
                     array[0] + ";" + array[1] + ";" + dataStr);
             }

@@ -36,7 +36,7 @@ public class ModifyRegistry
     public string Read(string KeyName)
     {
         // open the registry subkey
-        RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
+        using RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
         // if it does not exist, retrun null
         if (rk == null) return null;
 
@@ -65,7 +65,7 @@ public class ModifyRegistry
         try
         {
             //write the value
-            RegistryKey rk = BaseRegistryKey.CreateSubKey(SubKey);
+            using RegistryKey rk = BaseRegistryKey.CreateSubKey(SubKey);
             // CreateSubKey opens the key when it exists, so a write never fails just because
             // SubKey has not been made yet.
             rk.SetValue(KeyName.ToUpper(), Value);
@@ -91,9 +91,8 @@ public class ModifyRegistry
     {
         try
         {
-            // CreateSubKey makes SubKey if it is missing, so this call can leave an empty key
-            // behind.
-            RegistryKey rk = BaseRegistryKey.CreateSubKey(SubKey);
+            // Opened for writing, as DeleteValue needs; a missing SubKey gives null.
+            using RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey, true);
             // if SubKey does not exist, return
             if (rk == null) return true;
             else rk.DeleteValue(KeyName);
@@ -123,8 +122,10 @@ public class ModifyRegistry
             // nothing happens and the result is still true.
             RegistryKey rk = BaseRegistryKey;
             // if SubKey not exist, return
-            if (rk.OpenSubKey(SubKey) != null)
+            RegistryKey existing = rk.OpenSubKey(SubKey);
+            if (existing != null)
             {
+                existing.Close();
                 // delete the sub key tree
                 rk.DeleteSubKeyTree(SubKey);
             }
@@ -150,7 +151,7 @@ public class ModifyRegistry
         try
         {
             //open the SubKey
-            RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
+            using RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
             // if SubKey exists
             return rk != null ? rk.SubKeyCount : 0;
         }
@@ -174,7 +175,7 @@ public class ModifyRegistry
         try
         {
             //open the SubKey
-            RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
+            using RegistryKey rk = BaseRegistryKey.OpenSubKey(SubKey);
             // if SubKey exists
             return rk != null ? rk.ValueCount : 0;
         }
@@ -194,7 +195,7 @@ public class ModifyRegistry
     {
         // Adds or removes the per-user log-on entry that starts MelraRenStarter.exe from this
         // program's own folder; OpenSubKey(..., true) opens the Run key for writing.
-        RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
+        using RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
             ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
         if (isChecked)
         {
@@ -218,7 +219,7 @@ public class ModifyRegistry
     public Boolean IsRegisteredInStartup()
     {
         // Read-only open; true only when the same value name used by RegisterInStartup exists.
-        RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
+        using RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
             ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", false);
         return registryKey.GetValue("MelraRen XInput Emulator Premium") != null;
     }
@@ -232,7 +233,7 @@ public class ModifyRegistry
     {
         // Reads the user data stored by the starter tool; both outputs stay empty when the key or
         // a value is missing.
-        RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
+        using RegistryKey registryKey = Registry.CurrentUser.OpenSubKey
             ("SOFTWARE\\World of Joysticks\\XInput Emulator Premium", false);
         email = "";
         name = "";

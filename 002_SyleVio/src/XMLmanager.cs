@@ -96,9 +96,9 @@ namespace SyleVio
             textWriter.WriteEndDocument();
             textWriter.Close();
             // A writer over a StringBuilder always declares encoding="utf-16" whatever
-            // settings.Encoding says, so the declaration is rewritten to match the UTF-8 the text
-            // is later stored as.
-            sb.Replace("utf-16", "utf-8");
+            // settings.Encoding says, so the declaration, and only the declaration, is rewritten
+            // to match the UTF-8 the text is later stored as.
+            sb.Replace("utf-16", "utf-8", 0, sb.ToString().IndexOf("?>") + 1);
             return sb.ToString();
         }
 

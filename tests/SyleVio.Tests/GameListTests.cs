@@ -70,6 +70,25 @@ namespace SyleVio.Tests
         }
 
         [Fact]
+        public void AGameWhoseDllsCannotBeCopiedStaysUncheckedAndTheErrorIsShown()
+        {
+            Harness.CleanStart();
+            InstallDxvk();
+            string exe = Harness.MakeGame("failed");
+            Form1 form = Harness.OpenWith(exe);
+            CheckedListBox list = Harness.Control<CheckedListBox>(form, "games_checkedListBox");
+            // No DXVK version chosen, as for a saved version this build does not list.
+            Harness.Control<ComboBox>(form, "dxvk_comboBox").SelectedIndex = -1;
+
+            string error = Harness.AnswerDialog(() => list.SetItemChecked(0, true), DialogResult.OK);
+
+            Assert.NotEmpty(error);
+            Assert.False(list.GetItemChecked(0));
+            Assert.False(Harness.Game(form, 0).enabled);
+            Harness.Close(form);
+        }
+
+        [Fact]
         public void ThePeHeaderChoosesThePlatformAndAnUnknownOneGetsNoDlls()
         {
             Harness.CleanStart();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using CommonLib;
 using Xunit;
@@ -44,12 +45,18 @@ namespace SyleVio.Tests
         }
 
         [Fact]
-        public void SendDataLeavesAnotherFieldCountOrAMissingJoyLinkAsItWas()
+        public void SendDataLeavesAnotherFieldCountAMissingJoyLinkOrNoOverlayValuesAsItWas()
         {
             string window = JoyLinkWindow("A;B;x;x;x;x;x;x;x;x;x;x;x;x;x");
             SetOverlay();
             MelraRenLink.SendData();
             Assert.Equal("A;B;x;x;x;x;x;x;x;x;x;x;x;x;x", File.ReadAllText(window));
+
+            // As at start, before any overlay value has been set.
+            typeof(MelraRenLink).GetField("dataStr", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
+            window = JoyLinkWindow("A;B;x;x;x;x;x;x;x;x;x;x;x;x;x;x");
+            MelraRenLink.SendData();
+            Assert.Equal("A;B;x;x;x;x;x;x;x;x;x;x;x;x;x;x", File.ReadAllText(window));
 
             string missing = JoyLinkWindow(null);
             MelraRenLink.SendData();

@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,7 +30,7 @@ namespace SyleVio.Tests
 
         const string EveryTabConf = "\ndxgi.maxFrameRate = 60" +
             "\nd3d9.maxFrameRate = 30\nd3d9.forceAspectRatio = 16:9\nd3d9.countLosableResources = False" +
-            "\nd3d11.maxFeatureLevel = 5\nd3d11.longMad = True" +
+            "\nd3d11.maxFeatureLevel = 11_0\nd3d11.longMad = True" +
             "\ndxvk.tearFree = 1\ndxvk.deviceFilter = AMD";
 
         [Fact]
@@ -93,6 +95,35 @@ namespace SyleVio.Tests
             Pick(form, "dxvk_comboBox", 1);
             Assert.Equal("\ndxvk.hud = fps,devinfo,scale=1.5", Harness.Conf(exe));
             Harness.Close(form);
+        }
+
+        [Fact]
+        public void FractionsAreWrittenWithAPointUnderACommaDecimalSeparator()
+        {
+            Harness.CleanStart();
+            string exe = Harness.MakeGame("comma");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+            try
+            {
+                Form1 form = Harness.OpenWith(exe);
+                Check(form, "fps_checkBox", true);
+                Check(form, "d3d9Enabled_checkBox", true);
+                Check(form, "d3d11Enabled_checkBox", true);
+
+                Number(form, "scale_numericUpDown", 1.5m);
+                Number(form, "opacity_numericUpDown", 0.5m);
+                Number(form, "d3d9_samplerLodBias_numericUpDown", -0.5m);
+                Number(form, "d3d11_samplerLodBias_numericUpDown", 0.7m);
+
+                Assert.Equal("\ndxvk.hud = fps,version,scale=1.5,opacity=0.5\nd3d9.samplerLodBias = -0.5" +
+                    "\nd3d11.samplerLodBias = 0.7", Harness.Conf(exe));
+                Harness.Close(form);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
