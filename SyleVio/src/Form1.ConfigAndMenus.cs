@@ -17,11 +17,11 @@ namespace SyleVio
             if (IsOnStart)
                 return;
 
-            string strOverlayEnabled = "";
-            string strDxgiEnabled = "";
-            string strD3D9Enabled = "";
-            string strD3D11Enabled = "";
-            string strDxvkEnabled = "";
+            string overlayText = "";
+            string dxgiText = "";
+            string d3d9Text = "";
+            string d3d11Text = "";
+            string dxvkText = "";
 
             // Requires a selected game. SelectedIndex is -1 when nothing is selected, so callers
             // check that it is at least 0 first.
@@ -33,39 +33,39 @@ namespace SyleVio
 
             if (overlayEnabled)
             {
-                strOverlayEnabled = prepare_overlay_string();
+                overlayText = prepare_overlay_string();
             }
             if (dxgiEnabled)
             {
-                strDxgiEnabled = prepare_dxgi_string();
+                dxgiText = prepare_dxgi_string();
             }
             if (d3d9Enabled)
             {
-                strD3D9Enabled = prepare_d3d9_string();
+                d3d9Text = prepare_d3d9_string();
             }
             if (d3d11Enabled)
             {
-                strD3D11Enabled = prepare_d3d11_string();
+                d3d11Text = prepare_d3d11_string();
             }
             if (dxvkEnabled)
             {
-                strDxvkEnabled = prepare_dxvk_string();
+                dxvkText = prepare_dxvk_string();
             }
 
             // The selected entry's text is taken as the executable's full path.
-            string aPath = games_checkedListBox.Text;
-            if (aPath.Length > 0)
+            string gamePath = games_checkedListBox.Text;
+            if (gamePath.Length > 0)
             {
-                string aDir = Path.GetDirectoryName(aPath);
-                if (aDir.Length > 0)
+                string folder = Path.GetDirectoryName(gamePath);
+                if (folder.Length > 0)
                 {
                     // Sections always go in the order overlay, dxgi, d3d9, d3d11, dxvk. A disabled
                     // section adds an empty string, so with all five off the file is written empty
                     // rather than left alone.
-                    string str = strOverlayEnabled + strDxgiEnabled + strD3D9Enabled + strD3D11Enabled + strDxvkEnabled;
+                    string configText = overlayText + dxgiText + d3d9Text + d3d11Text + dxvkText;
                     // Replaces any existing dxvk.conf beside the game's executable. With ASCII
                     // encoding, any non-ASCII character is written as '?'.
-                    File.WriteAllText(aDir + @"\dxvk.conf", str, Encoding.ASCII);
+                    File.WriteAllText(folder + @"\dxvk.conf", configText, Encoding.ASCII);
                 }
             }
 

@@ -42,10 +42,10 @@ namespace SyleVio
                     {
                         games_checkedListBox.Items.Add(openFileDialog1.FileName);
 
-                        GamePreferences gameRef = new GamePreferences();
-                        gameRef.gameExePath = openFileDialog1.FileName;
+                        GamePreferences gamePreferences = new GamePreferences();
+                        gamePreferences.gameExePath = openFileDialog1.FileName;
 
-                        prefs.Add(gameRef);
+                        prefs.Add(gamePreferences);
 
                         games_checkedListBox.SelectedIndex = games_checkedListBox.Items.Count - 1;
 
@@ -108,12 +108,12 @@ namespace SyleVio
                     xmlContent = tr.ReadToEnd();
                 }
 
-                string strGamesNumRef = XMLmanager.GetElementByName(xmlContent, "num_of_games");
+                string strNumOfGames = XMLmanager.GetElementByName(xmlContent, "num_of_games");
                 // num_of_games determines how many Game_N elements are read. An empty value
                 // converts to 0, so no games are loaded.
-                int gamesNumRef = Convert.ToInt32(strGamesNumRef);
+                int numOfGames = Convert.ToInt32(strNumOfGames);
 
-                for (int i = 0; i < gamesNumRef; i++)
+                for (int i = 0; i < numOfGames; i++)
                 {
                     string gameExePath = XMLmanager.GetChildElementByName(xmlContent, "game_path", "Game_" + (i + 1).ToString());
 
@@ -179,7 +179,7 @@ namespace SyleVio
 
                 // LoadChecking runs after every game is added. It sets check states by index and
                 // must see both lists complete.
-                if (gamesNumRef > 0)
+                if (numOfGames > 0)
                 {
                     LoadChecking();
 
@@ -512,7 +512,7 @@ namespace SyleVio
                 {
                     // If the architecture cannot be read (empty result), nothing is copied, but
                     // the game is still flagged enabled.
-                    var platform = IsGame64bit(gamePath);
+                    var platform = GetGamePlatform(gamePath);
 
                     if (platform == "x64")
                         CopyDLLs("x64", folder);
@@ -593,40 +593,40 @@ namespace SyleVio
         /// (0x64) maps to "x64". Returns an empty string when neither is found before end of file
         /// or when reading throws, so callers copy nothing for unknown or unreadable files.
         /// </summary>
-        string IsGame64bit(string path)
+        string GetGamePlatform(string path)
         {
             try
             {
                 int c = -1;
-                StreamReader Read = new StreamReader(path);
+                StreamReader reader = new StreamReader(path);
                 do
                 {
-                    c = Read.Read();
+                    c = reader.Read();
                     // The first match wins. A "PE" sequence that appears before the real header
                     // and is followed by two zeros ends the scan with that match's verdict.
                     if (c == 'P')//0x50
                     {
-                        c = Read.Read();
+                        c = reader.Read();
                         if (c == 'E')//0x45
                         {
-                            c = Read.Read();
+                            c = reader.Read();
                             // Each mismatch leaves c holding the character just read, and the loop
                             // continues from the next one. So the loop only ends at end of stream
                             // (-1) or on a return.
                             if (c == 0)
                             {
-                                c = Read.Read();
+                                c = reader.Read();
                                 if (c == 0)
                                 {
-                                    c = Read.Read();
+                                    c = reader.Read();
                                     if (c == 'L') //0x4C
                                     {
-                                        Read.Close();
+                                        reader.Close();
                                         return "x86";
                                     }
                                     else if (c == 'd') //0x64
                                     {
-                                        Read.Close();
+                                        reader.Close();
                                         return "x64";
                                     }
                                 }
@@ -635,7 +635,7 @@ namespace SyleVio
                     }
                 }
                 while (c != -1);
-                Read.Close();
+                reader.Close();
             }
             catch (Exception ex)
             {

@@ -468,7 +468,7 @@ namespace SyleVio
                     {
                         DeleteDLLs(folder);
 
-                        var platform = IsGame64bit(gamePath);
+                        var platform = GetGamePlatform(gamePath);
 
                         if (platform.Length > 0)
                             CopyDLLs(platform, folder);

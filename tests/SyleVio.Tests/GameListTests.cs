@@ -98,8 +98,8 @@ namespace SyleVio.Tests
             Form1 form = Harness.OpenWith(game32, unknown);
             CheckedListBox list = Harness.Control<CheckedListBox>(form, "games_checkedListBox");
 
-            Assert.Equal("x86", Harness.Call(form, "IsGame64bit", game32));
-            Assert.Equal("", Harness.Call(form, "IsGame64bit", unknown));
+            Assert.Equal("x86", Harness.Call(form, "GetGamePlatform", game32));
+            Assert.Equal("", Harness.Call(form, "GetGamePlatform", unknown));
 
             list.SetItemChecked(0, true);
             Assert.Equal("x86", File.ReadAllText(Path.Combine(Path.GetDirectoryName(game32), "d3d9.dll")));
