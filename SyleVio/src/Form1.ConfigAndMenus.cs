@@ -25,29 +25,23 @@ namespace SyleVio
 
             // Requires a selected game. SelectedIndex is -1 when nothing is selected, so callers
             // check that it is at least 0 first.
-            bool overlayEnabled = prefs[games_checkedListBox.SelectedIndex].overlayEnabled;
-            bool dxgiEnabled = prefs[games_checkedListBox.SelectedIndex].dxgiEnabled;
-            bool d3d9Enabled = prefs[games_checkedListBox.SelectedIndex].d3d9Enabled;
-            bool d3d11Enabled = prefs[games_checkedListBox.SelectedIndex].d3d11Enabled;
-            bool dxvkEnabled = prefs[games_checkedListBox.SelectedIndex].dxvkEnabled;
-
-            if (overlayEnabled)
+            if (prefs[games_checkedListBox.SelectedIndex].overlayEnabled)
             {
                 overlayText = prepare_overlay_string();
             }
-            if (dxgiEnabled)
+            if (prefs[games_checkedListBox.SelectedIndex].dxgiEnabled)
             {
                 dxgiText = prepare_dxgi_string();
             }
-            if (d3d9Enabled)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9Enabled)
             {
                 d3d9Text = prepare_d3d9_string();
             }
-            if (d3d11Enabled)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11Enabled)
             {
                 d3d11Text = prepare_d3d11_string();
             }
-            if (dxvkEnabled)
+            if (prefs[games_checkedListBox.SelectedIndex].dxvkEnabled)
             {
                 dxvkText = prepare_dxvk_string();
             }
@@ -95,10 +89,9 @@ namespace SyleVio
                     newVersionPath = "";
                     if (Updates.GetCurrentAppVersion(ref newVersionPath))
                     {
-                        MethodInvoker m = new MethodInvoker(DownloadQuestion);
                         // The dialog has to be shown on the UI thread. Invoke blocks this worker
                         // until the user answers.
-                        this.Invoke(m);
+                        this.Invoke(new MethodInvoker(DownloadQuestion));
                     }
                 }
             });
@@ -126,12 +119,11 @@ namespace SyleVio
 
         private void donateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string url = "";
             string business = "donations@gamepad-tools.example";
             string item_name = "MelraRenEmulator Premium";
             string currency_code = "USD";
             string amount = "5";
-            url += "https://www.paypal.com/cgi-bin/webscr" +
+            string url = "https://www.paypal.com/cgi-bin/webscr" +
                 "?cmd=" + "_donations" +
                 "&business=" + business +
                 "&item_name=" + item_name +
