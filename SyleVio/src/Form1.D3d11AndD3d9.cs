@@ -295,30 +295,30 @@ namespace SyleVio
             // Requires a selected game. With SelectedIndex at -1, the first prefs access throws.
             string d3d9_string = "";
 
-            // The default assumed for each setting is encoded in its condition. Booleans tested
-            // with "== true" default to false, and those tested with "== false" default to true.
-            // If a default changes, only its condition needs to change here.
+            // Numbers are compared with their default_d3d9_* constants. The default of each flag
+            // is encoded in its condition: booleans tested with "== true" default to false, and
+            // those tested with "== false" default to true.
             if (prefs[games_checkedListBox.SelectedIndex].d3d9.deferSurfaceCreation == true)
             {
                 d3d9_string += "\nd3d9.deferSurfaceCreation = " + prefs[games_checkedListBox.SelectedIndex].d3d9.deferSurfaceCreation.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameLatency != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameLatency != default_d3d9_maxFrameLatency)
             {
                 d3d9_string += "\nd3d9.maxFrameLatency = " + prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameLatency.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameRate != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameRate != default_d3d9_maxFrameRate)
             {
                 d3d9_string += "\nd3d9.maxFrameRate = " + prefs[games_checkedListBox.SelectedIndex].d3d9.maxFrameRate.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.customDeviceId != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.customDeviceId != default_d3d9_customDeviceId)
             {
                 d3d9_string += "\nd3d9.customDeviceId = " + prefs[games_checkedListBox.SelectedIndex].d3d9.customDeviceId.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.customVendorId != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.customVendorId != default_d3d9_customVendorId)
             {
                 d3d9_string += "\nd3d9.customVendorId = " + prefs[games_checkedListBox.SelectedIndex].d3d9.customVendorId.ToString();
             }
@@ -328,27 +328,26 @@ namespace SyleVio
                 d3d9_string += "\nd3d9.customDeviceDesc = " + prefs[games_checkedListBox.SelectedIndex].d3d9.customDeviceDesc;
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.numBackBuffers != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.numBackBuffers != default_d3d9_numBackBuffers)
             {
                 d3d9_string += "\nd3d9.numBackBuffers = " + prefs[games_checkedListBox.SelectedIndex].d3d9.numBackBuffers.ToString();
             }
 
             // -1 means no override for presentInterval, samplerAnisotropy and forceSwapchainMSAA,
             // so 0 is a real value that does get written.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.presentInterval != -1)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.presentInterval != default_d3d9_presentInterval)
             {
                 d3d9_string += "\nd3d9.presentInterval = " + prefs[games_checkedListBox.SelectedIndex].d3d9.presentInterval.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerAnisotropy != -1)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerAnisotropy != default_d3d9_samplerAnisotropy)
             {
                 d3d9_string += "\nd3d9.samplerAnisotropy = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerAnisotropy.ToString();
             }
 
-            // The cast makes this a decimal comparison, so any value other than exactly zero is
-            // written, including -0.0001. ToString keeps the decimal's stored scale and always
+            // This is a decimal comparison, so any value other than exactly zero is written, including -0.0001. ToString keeps the decimal's stored scale and always
             // uses a point, whatever the regional settings. For example, -0.50 comes out as "-0.50".
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias != (decimal)0.0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias != default_d3d9_samplerLodBias)
             {
                 d3d9_string += "\nd3d9.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias.ToString(CultureInfo.InvariantCulture);
             }
@@ -372,7 +371,7 @@ namespace SyleVio
 
             // A shaderModel of 3 is treated as the default and left out. Any other number,
             // including 0, is written.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.shaderModel != 3)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.shaderModel != default_d3d9_shaderModel)
             {
                 d3d9_string += "\nd3d9.shaderModel = " + prefs[games_checkedListBox.SelectedIndex].d3d9.shaderModel.ToString();
             }
@@ -399,7 +398,7 @@ namespace SyleVio
 
             // 4096 is the value treated as default for maxAvailableMemory. Any other number is
             // written.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxAvailableMemory != 4096)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.maxAvailableMemory != default_d3d9_maxAvailableMemory)
             {
                 d3d9_string += "\nd3d9.maxAvailableMemory = " + prefs[games_checkedListBox.SelectedIndex].d3d9.maxAvailableMemory.ToString();
             }
@@ -412,7 +411,7 @@ namespace SyleVio
             // floatEmulation holds the combo box index, as set in update_d3d9_controls_by_index,
             // and index 3 is the default that is left out. The number written is therefore the
             // item position, not the item's text.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.floatEmulation != 3)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.floatEmulation != default_d3d9_floatEmulation)
             {
                 d3d9_string += "\nd3d9.floatEmulation = " + prefs[games_checkedListBox.SelectedIndex].d3d9.floatEmulation.ToString();
             }
@@ -422,7 +421,7 @@ namespace SyleVio
                 d3d9_string += "\nd3d9.enableDialogMode = " + prefs[games_checkedListBox.SelectedIndex].d3d9.enableDialogMode.ToString();
             }
 
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.forceSwapchainMSAA != -1)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.forceSwapchainMSAA != default_d3d9_forceSwapchainMSAA)
             {
                 d3d9_string += "\nd3d9.forceSwapchainMSAA = " + prefs[games_checkedListBox.SelectedIndex].d3d9.forceSwapchainMSAA.ToString();
             }
@@ -505,7 +504,7 @@ namespace SyleVio
             }
 
             // 100 is the value treated as default for textureMemory.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d9.textureMemory != 100)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d9.textureMemory != default_d3d9_textureMemory)
             {
                 d3d9_string += "\nd3d9.textureMemory = " + prefs[games_checkedListBox.SelectedIndex].d3d9.textureMemory.ToString();
             }

@@ -491,26 +491,26 @@ namespace SyleVio
 		    // out rather than written.
 		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hdr) { settings_string = settings_string + "\ndxgi.enableHDR = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hdr.ToString(); }
 		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.deferSurfaceCreation) { settings_string = settings_string + "\ndxgi.deferSurfaceCreation = " + prefs[games_checkedListBox.SelectedIndex].dxgi.deferSurfaceCreation.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameLatency != 0) { settings_string = settings_string + "\ndxgi.maxFrameLatency = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameLatency.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameRate != 0) { settings_string = settings_string + "\ndxgi.maxFrameRate = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameRate.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceId != 0) { settings_string = settings_string + "\ndxgi.customDeviceId = " + prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceId.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.customVendorId != 0) { settings_string = settings_string + "\ndxgi.customVendorId = " + prefs[games_checkedListBox.SelectedIndex].dxgi.customVendorId.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameLatency != default_dxgi_maxFrameLatency) { settings_string = settings_string + "\ndxgi.maxFrameLatency = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameLatency.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameRate != default_dxgi_maxFrameRate) { settings_string = settings_string + "\ndxgi.maxFrameRate = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxFrameRate.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceId != default_dxgi_customDeviceId) { settings_string = settings_string + "\ndxgi.customDeviceId = " + prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceId.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.customVendorId != default_dxgi_customVendorId) { settings_string = settings_string + "\ndxgi.customVendorId = " + prefs[games_checkedListBox.SelectedIndex].dxgi.customVendorId.ToString(); }
 		    // Only the empty string counts as unset; whitespace-only text is still written, and
 		    // the text is appended unquoted.
 		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceDesc != "") { settings_string = settings_string + "\ndxgi.customDeviceDesc = " + prefs[games_checkedListBox.SelectedIndex].dxgi.customDeviceDesc; }
 		    // The hide* values are combo box indices, and index 0 means "not set", so only 1 and
 		    // above are written, as the raw number.
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvidiaGpu != 0) { settings_string = settings_string + "\ndxgi.hideNvidiaGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvidiaGpu.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvkGpu != 0) { settings_string = settings_string + "\ndxgi.hideNvkGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvkGpu.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideAmdGpu != 0) { settings_string = settings_string + "\ndxgi.hideAmdGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideAmdGpu.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideIntelGpu != 0) { settings_string = settings_string + "\ndxgi.hideIntelGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideIntelGpu.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxDeviceMemory != 0) { settings_string = settings_string + "\ndxgi.maxDeviceMemory = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxDeviceMemory.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxSharedMemory != 0) { settings_string = settings_string + "\ndxgi.maxSharedMemory = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxSharedMemory.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvidiaGpu != default_dxgi_hideNvidiaGpu) { settings_string = settings_string + "\ndxgi.hideNvidiaGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvidiaGpu.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvkGpu != default_dxgi_hideNvkGpu) { settings_string = settings_string + "\ndxgi.hideNvkGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideNvkGpu.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideAmdGpu != default_dxgi_hideAmdGpu) { settings_string = settings_string + "\ndxgi.hideAmdGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideAmdGpu.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.hideIntelGpu != default_dxgi_hideIntelGpu) { settings_string = settings_string + "\ndxgi.hideIntelGpu = " + prefs[games_checkedListBox.SelectedIndex].dxgi.hideIntelGpu.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxDeviceMemory != default_dxgi_maxDeviceMemory) { settings_string = settings_string + "\ndxgi.maxDeviceMemory = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxDeviceMemory.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.maxSharedMemory != default_dxgi_maxSharedMemory) { settings_string = settings_string + "\ndxgi.maxSharedMemory = " + prefs[games_checkedListBox.SelectedIndex].dxgi.maxSharedMemory.ToString(); }
 		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.emulateUMA) { settings_string = settings_string + "\ndxgi.emulateUMA = " + prefs[games_checkedListBox.SelectedIndex].dxgi.emulateUMA.ToString(); }
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.numBackBuffers != 0) { settings_string = settings_string + "\ndxgi.numBackBuffers = " + prefs[games_checkedListBox.SelectedIndex].dxgi.numBackBuffers.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.numBackBuffers != default_dxgi_numBackBuffers) { settings_string = settings_string + "\ndxgi.numBackBuffers = " + prefs[games_checkedListBox.SelectedIndex].dxgi.numBackBuffers.ToString(); }
 		    // syncInterval uses -1 as "unset", unlike the other numbers, because 0 is a meaningful
 		    // interval. For example, -1 writes nothing, while 0 writes "dxgi.syncInterval = 0".
-		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.syncInterval != -1) { settings_string = settings_string + "\ndxgi.syncInterval = " + prefs[games_checkedListBox.SelectedIndex].dxgi.syncInterval.ToString(); }
+		    if (prefs[games_checkedListBox.SelectedIndex].dxgi.syncInterval != default_dxgi_syncInterval) { settings_string = settings_string + "\ndxgi.syncInterval = " + prefs[games_checkedListBox.SelectedIndex].dxgi.syncInterval.ToString(); }
 		    return settings_string;
 		}
 

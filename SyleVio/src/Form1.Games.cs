@@ -457,13 +457,13 @@ namespace SyleVio
             cpuLoad_checkBox.Checked = false;
             vramLoad_checkBox.Checked = false;
             gpuLoad_checkBox.Checked = false;
-            left_numericUpDown.Value = 0;
-            top_numericUpDown.Value = 0;
+            left_numericUpDown.Value = default_leftpos;
+            top_numericUpDown.Value = default_toppos;
             api_checkBox.Checked = false;
             gpuName_checkBox.Checked = false;
             dxvkVersion_checkBox.Checked = false;
-            scale_numericUpDown.Value = (decimal)1.0;
-            opacity_numericUpDown.Value = (decimal)1.0;
+            scale_numericUpDown.Value = default_scale;
+            opacity_numericUpDown.Value = default_opacity;
             dxvk_comboBox.SelectedIndex = 0;
         }
 
@@ -815,17 +815,17 @@ namespace SyleVio
 
             DxvkSettings dxvk = prefs[games_checkedListBox.SelectedIndex].dxvk;
 
-            if (dxvk.tearFree != 0)
+            if (dxvk.tearFree != default_dxvk_tearFree)
                 configText += "\ndxvk.tearFree = " + dxvk.tearFree.ToString();
-            if (dxvk.numCompilerThreads != 0)
+            if (dxvk.numCompilerThreads != default_dxvk_numCompilerThreads)
                 configText += "\ndxvk.numCompilerThreads = " + dxvk.numCompilerThreads.ToString();
-            if (dxvk.useRawSsbo != 0)
+            if (dxvk.useRawSsbo != default_dxvk_useRawSsbo)
                 configText += "\ndxvk.useRawSsbo = " + dxvk.useRawSsbo.ToString();
-            if (dxvk.maxChunkSize != 0)
+            if (dxvk.maxChunkSize != default_dxvk_maxChunkSize)
                 configText += "\ndxvk.maxChunkSize = " + dxvk.maxChunkSize.ToString();
-            if (dxvk.enableGraphicsPipelineLibrary != 0)
+            if (dxvk.enableGraphicsPipelineLibrary != default_dxvk_enableGraphicsPipelineLibrary)
                 configText += "\ndxvk.enableGraphicsPipelineLibrary = " + dxvk.enableGraphicsPipelineLibrary.ToString();
-            if (dxvk.trackPipelineLifetime != 0)
+            if (dxvk.trackPipelineLifetime != default_dxvk_trackPipelineLifetime)
                 configText += "\ndxvk.trackPipelineLifetime = " + dxvk.trackPipelineLifetime.ToString();
             if (dxvk.enableDebugUtils)
                 configText += "\ndxvk.enableDebugUtils = " + dxvk.enableDebugUtils.ToString();

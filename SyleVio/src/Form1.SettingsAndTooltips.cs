@@ -68,10 +68,10 @@ namespace SyleVio {
             /// according to the tooltip wiring, so the stored number has to stay inside that
             /// combo's item range.
             /// </summary>
-            public int hideNvidiaGpu              = 0;
-            public int hideNvkGpu                 = 0;
-            public int hideAmdGpu                 = 0;
-            public int hideIntelGpu               = 0;
+            public int hideNvidiaGpu              = default_dxgi_hideNvidiaGpu;
+            public int hideNvkGpu                 = default_dxgi_hideNvkGpu;
+            public int hideAmdGpu                 = default_dxgi_hideAmdGpu;
+            public int hideIntelGpu               = default_dxgi_hideIntelGpu;
             public decimal maxDeviceMemory        = default_dxgi_maxDeviceMemory;
             public decimal maxSharedMemory        = default_dxgi_maxSharedMemory;
             public bool   emulateUMA              = false;
@@ -112,7 +112,7 @@ namespace SyleVio {
             /// This is an int tied to a combo box, and it starts at 3. That default only works if
             /// that combo box offers at least four entries.
             /// </summary>
-            public int    floatEmulation            = 3;
+            public int    floatEmulation            = default_d3d9_floatEmulation;
             public bool   memoryTrackTest           = false;
             public bool   enableDialogMode          = false;
             public decimal forceSwapchainMSAA       = default_d3d9_forceSwapchainMSAA;
@@ -145,7 +145,7 @@ namespace SyleVio {
             /// This is an int tied to the feature-level combo box, and it starts at 8. The combo
             /// box must offer at least nine entries for this default to be selectable.
             /// </summary>
-            public int    maxFeatureLevel               = 8;
+            public int    maxFeatureLevel               = default_d3d11_maxFeatureLevel;
             public decimal maxTessFactor                = default_d3d11_maxTessFactor;
             public bool   relaxedBarriers               = false;
             public bool   ignoreGraphicsBarriers        = false;
@@ -169,12 +169,12 @@ namespace SyleVio {
         /// in the same way as the hide*Gpu fields.
         /// </summary>
         public class DxvkSettings {
-            public int    tearFree                      = 0;
+            public int    tearFree                      = default_dxvk_tearFree;
             public decimal numCompilerThreads           = default_dxvk_numCompilerThreads;
-            public int    useRawSsbo                    = 0;
+            public int    useRawSsbo                    = default_dxvk_useRawSsbo;
             public decimal maxChunkSize                 = default_dxvk_maxChunkSize;
-            public int    enableGraphicsPipelineLibrary = 0;
-            public int    trackPipelineLifetime         = 0;
+            public int    enableGraphicsPipelineLibrary = default_dxvk_enableGraphicsPipelineLibrary;
+            public int    trackPipelineLifetime         = default_dxvk_trackPipelineLifetime;
             public bool   enableDebugUtils              = false;
             public bool   hideIntegratedGraphics        = false;
             public string deviceFilter                  = "";
@@ -208,8 +208,8 @@ namespace SyleVio {
             public bool   d3d11Enabled    = false;
             public bool   dxvkEnabled     = false;
             public bool   overlayEnabled  = true;
-            public int    leftpos         = 0;
-            public int    toppos          = 0;
+            public int    leftpos         = default_leftpos;
+            public int    toppos          = default_toppos;
             public decimal scale          = default_scale;
             public decimal opacity        = default_opacity;
             public string gameExePath     = "";

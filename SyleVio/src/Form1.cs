@@ -197,9 +197,10 @@ namespace SyleVio
         private CheckBox d3d11_longMad_checkBox;
 
         /// <summary>
-        /// These constants are the values a game's settings take on a reset. The skip tests in
-        /// prepare_d3d11_string use the same values as literals, so a change here must be made
-        /// there too, or a default setting would start being written out.
+        /// These constants are the values a game's settings take on a reset. The skip tests in the
+        /// prepare_*_string methods compare numbers with them, but test flags against true or
+        /// false literals, so a flag's default changed here must be changed there too, or a
+        /// default setting would start being written out.
         /// </summary>
         public const bool default_fps = false;
         public const bool default_cpuload = false;
@@ -365,7 +366,7 @@ namespace SyleVio
             // The result stays empty when every test below finds the default value.
             string text = "";
 
-            // The literal on each test is that setting's default. The true-by-default flags are
+            // Each test is against that setting's default. The true-by-default flags are
             // written only when they are switched off.
             if (prefs[games_checkedListBox.SelectedIndex].d3d11.dcSingleUseMode != true)
             {
@@ -379,13 +380,13 @@ namespace SyleVio
             // The stored value is the combo box index and the feature level written is that item's
             // text. For example, the default index 8 is skipped, and index 5 is written as
             // "d3d11.maxFeatureLevel = 11_0".
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel != 8)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel != default_d3d11_maxFeatureLevel)
             {
                 text = text + "\nd3d11.maxFeatureLevel = " + d3d11_maxFeatureLevel_comboBox.Items[prefs[games_checkedListBox.SelectedIndex].d3d11.maxFeatureLevel].ToString();
             }
             // 0 is treated as the unset value, so a tessellation factor of 0 can never be written
             // out.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxTessFactor != 0)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxTessFactor != default_d3d11_maxTessFactor)
             {
                 text = text + "\nd3d11.maxTessFactor = " + prefs[games_checkedListBox.SelectedIndex].d3d11.maxTessFactor.ToString();
             }
@@ -399,14 +400,14 @@ namespace SyleVio
             }
             // -1 is treated as the unset value for anisotropy, so only values other than -1 reach
             // the text.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.samplerAnisotropy != -1)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.samplerAnisotropy != default_d3d11_samplerAnisotropy)
             {
                 text = text + "\nd3d11.samplerAnisotropy = " + prefs[games_checkedListBox.SelectedIndex].d3d11.samplerAnisotropy.ToString();
             }
             // This is a decimal comparison, so 0.0 and 0 are equal, and any other bias such as
             // -0.5 is written in decimal's own text form, with a point whatever the regional
             // settings.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias != 0.0M)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias != default_d3d11_samplerLodBias)
             {
                 text = text + "\nd3d11.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d11.samplerLodBias.ToString(CultureInfo.InvariantCulture);
             }
@@ -432,12 +433,12 @@ namespace SyleVio
             }
             // 256 is treated as the default here, so the line only appears when the size is
             // changed from that.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxImplicitDiscardSize != 256)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxImplicitDiscardSize != default_d3d11_maxImplicitDiscardSize)
             {
                 text = text + "\nd3d11.maxImplicitDiscardSize = " + prefs[games_checkedListBox.SelectedIndex].d3d11.maxImplicitDiscardSize.ToString();
             }
             // -1 counts as unset here in the same way as for samplerAnisotropy.
-            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxDynamicImageBufferSize != -1)
+            if (prefs[games_checkedListBox.SelectedIndex].d3d11.maxDynamicImageBufferSize != default_d3d11_maxDynamicImageBufferSize)
             {
                 text = text + "\nd3d11.maxDynamicImageBufferSize = " + prefs[games_checkedListBox.SelectedIndex].d3d11.maxDynamicImageBufferSize.ToString();
             }
