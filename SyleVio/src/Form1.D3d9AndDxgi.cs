@@ -9,10 +9,9 @@ namespace SyleVio
 		// Settings: d3d9
 		private void read_d3d9_node(XmlNode node, ref GamePreferences gamePreferences)
 		{
-		    // Non-short-circuit '&' evaluates every operand; this is harmless here only because
-		    // Name and InnerText on a non-null XmlNode do not throw. Empty elements are skipped,
-		    // so the field keeps whatever value it had before the read.
-		    if (node.Name != null & node.Name != "" & node.InnerText != null & node.InnerText != "")
+		    // Empty elements are skipped, so the field keeps whatever value it had before the
+		    // read.
+		    if (node.Name != null && node.Name != "" && node.InnerText != null && node.InnerText != "")
 		    {
 		        // Names are matched case-sensitively and the first match wins; an unknown element
 		        // name is ignored without error. Convert.ToBoolean and Convert.ToDecimal throw
@@ -411,7 +410,7 @@ namespace SyleVio
 		{
 		    // Both checks are needed: a game must be selected and the box must hold a real
 		    // selection.
-		    if (games_checkedListBox.SelectedIndex >= 0 & d3d9_floatEmulation_comboBox.SelectedIndex >= 0)
+		    if (games_checkedListBox.SelectedIndex >= 0 && d3d9_floatEmulation_comboBox.SelectedIndex >= 0)
 		    {
 		        prefs[games_checkedListBox.SelectedIndex].d3d9.floatEmulation = d3d9_floatEmulation_comboBox.SelectedIndex;
 		        WriteConfig();
@@ -446,7 +445,7 @@ namespace SyleVio
 		}
 
 		// DXGI
-		private void write_dxgi_elements(Form1.DxgiSettings dxgi, XMLmanager XMLmngr)
+		private void write_dxgi_elements(DxgiSettings dxgi, XMLmanager XMLmngr)
 		{
 			// Writes a DXGI element with one child per setting. The child names must match those
 			// tested in read_dxgi_node, or the value will not load again; "HDR" here maps to the
@@ -546,9 +545,9 @@ namespace SyleVio
 		/// Same rules as read_d3d9_node: empty elements are skipped, unknown names are ignored, and
 		/// unparsable text throws. Element names must match write_dxgi_elements exactly.
 		/// </summary>
-		private void read_dxgi_node(XmlNode node, ref Form1.GamePreferences gamePreferences)
+		private void read_dxgi_node(XmlNode node, ref GamePreferences gamePreferences)
 		{
-		    if (node.Name != null & node.Name != "" & node.InnerText != null & node.InnerText != "")
+		    if (node.Name != null && node.Name != "" && node.InnerText != null && node.InnerText != "")
 		    {
 		        // The element is "HDR" in upper case, while the field is hdr; reading uses the
 		        // element name.
