@@ -3,8 +3,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.IO;
-using System.Reflection;
-using CommonLib;
 
 namespace SyleVio
 {

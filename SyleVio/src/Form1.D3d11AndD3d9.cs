@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
-using CommonLib;
 
 namespace SyleVio
 {
@@ -232,7 +231,7 @@ namespace SyleVio
         /// this one nests at the wrong level. Element names must match what the D3D9 reader expects
         /// for a round trip.
         /// </summary>
-        private void write_d3d9_elements(Form1.D3d9Settings d3d9, XMLmanager XMLmngr)
+        private void write_d3d9_elements(D3d9Settings d3d9, XMLmanager XMLmngr)
         {
             XMLmngr.WriteStartElement("", "D3D9", "");
             // Values are written with ToString, so bools come out as "True" or "False" and

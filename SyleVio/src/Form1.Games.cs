@@ -1,5 +1,4 @@
 using CommonLib;
-using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
 using System.IO;

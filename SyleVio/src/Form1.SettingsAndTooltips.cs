@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using CommonLib;
-
 namespace SyleVio {
     public partial class Form1 : Form {
         /// <summary>
@@ -239,7 +237,7 @@ namespace SyleVio {
         /// </summary>
         private void setTooltips() {
             // The first group uses fixed strings that describe this tool's own behaviour.
-            // Everything from the per-option block onward is text supplied by Texts in CommonLib.
+            // Everything from the per-option block onward is text supplied by Texts.
             toolTip1.SetToolTip(games_checkedListBox, "Click to enable or disable DXVK for selected game.");
             toolTip1.SetToolTip(resetAll_button, "Reset to defaults all the settings for selected game.");
             toolTip1.SetToolTip(overlayEnabled_checkBox, "Add Overlay settings to 'dxvk.conf' file.");

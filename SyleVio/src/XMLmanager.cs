@@ -1,10 +1,6 @@
 using System;
-using System.IO;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml;
-
-using CommonLib;
 
 namespace SyleVio
 {
