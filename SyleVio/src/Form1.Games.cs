@@ -87,8 +87,6 @@ namespace SyleVio
         {
             try
             {
-                XMLmanager XMLmngr = new XMLmanager();
-
                 string userPath = Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\MelraRen DXVK Manager";
                 string XMLpath = userPath + "\\games.xml";
 

@@ -120,14 +120,13 @@ public class ModifyRegistry
         {
             // Deletes SubKey and all its children under the base key; when SubKey is absent
             // nothing happens and the result is still true.
-            RegistryKey rk = BaseRegistryKey;
             // if SubKey not exist, return
-            RegistryKey existing = rk.OpenSubKey(SubKey);
+            RegistryKey existing = BaseRegistryKey.OpenSubKey(SubKey);
             if (existing != null)
             {
                 existing.Close();
                 // delete the sub key tree
-                rk.DeleteSubKeyTree(SubKey);
+                BaseRegistryKey.DeleteSubKeyTree(SubKey);
             }
             // True means the key is gone, whether this call removed it or it never existed.
             return true;
