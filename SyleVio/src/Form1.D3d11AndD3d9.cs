@@ -344,8 +344,9 @@ namespace SyleVio
                 d3d9_string += "\nd3d9.samplerAnisotropy = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerAnisotropy.ToString();
             }
 
-            // This is a decimal comparison, so any value other than exactly zero is written, including -0.0001. ToString keeps the decimal's stored scale and always
-            // uses a point, whatever the regional settings. For example, -0.50 comes out as "-0.50".
+            // This is a decimal comparison, so any value other than exactly zero is written,
+            // including -0.0001. ToString keeps the decimal's stored scale and always uses a point,
+            // whatever the regional settings. For example, -0.50 comes out as "-0.50".
             if (prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias != default_d3d9_samplerLodBias)
             {
                 d3d9_string += "\nd3d9.samplerLodBias = " + prefs[games_checkedListBox.SelectedIndex].d3d9.samplerLodBias.ToString(CultureInfo.InvariantCulture);
